@@ -1,0 +1,30 @@
+using UnityEngine;
+
+[System.Serializable]
+public class KuzovMat : MonoBehaviour
+{
+    Renderer Kabina_Comp; //Renderer компонент куска кузова
+
+    public Material MaterialKab;
+    public Material MaterialNar;
+
+    //Старт
+    void Start()
+    {
+        Kabina_Comp = gameObject.GetComponent<Renderer>(); //Получаем Renderer компонент
+    }
+
+    //Обработка обновления кадра
+    void Update()
+    {
+		if (BasicModuleTrack.rejimCamera == 0) //Если камера внутри кабины
+		{
+		    //То устанавливаем материал для вида из кабины
+            if (Kabina_Comp.material != MaterialKab) Kabina_Comp.material = MaterialKab;			
+		}
+		else //Если камера снаружи
+		{
+            if (Kabina_Comp.material != MaterialNar) Kabina_Comp.material = MaterialNar; //Устанавливаем обычный материал	
+		}		
+    }
+}

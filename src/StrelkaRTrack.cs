@@ -1,0 +1,70 @@
+using UnityEngine;
+
+/// <summary>
+/// Right arrow of the track menu. It is shown while BasicModule.vidMeny is 1 and pages vibranTrack
+/// up to 18.
+/// </summary>
+public class StrelkaRTrack : MonoBehaviour 
+{
+	public AudioClip clickSound;
+	private bool  sost_Object_New;
+	private bool  sost_Object_Tek;	
+	public Texture textureKn_0;
+	public Texture textureKn_1;
+  	// 180-них разрешение устройства
+    private float  screenW;
+    private float  screenH;
+    private float  koefW;
+    private float  koefH;
+
+
+	public void Start () 
+	{
+		  //присваиваем  значения размера экрана
+          screenW = Screen.width;    
+          screenH = Screen.height;
+   
+          
+          // вычисляем  коефициент  экрана для адаптации
+          koefW = screenW/1280;
+          koefH = screenH/720;
+          
+   
+          GetComponent<GUITexture>().pixelInset= new Rect(350*koefW,-110*koefH,120*koefW,220*koefH);
+ 	}
+
+
+	public void Update ()
+	{
+		if(BasicModule.vidMeny==1) sost_Object_New=true; else sost_Object_New=false;
+		if(sost_Object_New!=sost_Object_Tek)
+		{
+			GetComponent<GUITexture>().enabled=sost_Object_New;
+		    sost_Object_Tek=sost_Object_New;		    
+		}	  
+	}
+
+	void OnMouseOver()
+	{
+		if(BasicModule.vibranTrack<18) GetComponent<GUITexture>().texture=textureKn_1; else GetComponent<GUITexture>().texture=textureKn_0;	   
+	}
+	
+	void OnMouseExit()
+	{
+	GetComponent<GUITexture>().texture=textureKn_0;
+	}	  
+
+	void OnMouseDown ()
+	{
+        bool xx=true;	
+	    // 18 is the upper bound. infoTrack is cleared first because the next track is never track
+	    // 1.
+	    if(sost_Object_Tek==xx && BasicModule.vibranTrack<18)
+	    {       
+	    	BasicModule.infoTrack=false;
+		 	BasicModule.vibranTrack++;	
+ 			BasicModule.saveDan=true; 
+ 			if(BasicModule.soundOn==1) GetComponent<AudioSource>().PlayOneShot(clickSound, 1);	
+		}	
+	}	 	  
+}
