@@ -56,7 +56,7 @@ public static class Sceny
 			}
 			Obekt("TextTimer").AddComponent<TextMesh>();
 			Obekt("KuzovMat").AddComponent<Renderer>();
-			Obekt("Otboinik", typeof(Collider)).transform.position = new Vector3(0, 1, 300);
+			Obekt("Otboinik", typeof(Collider));
 			for (int i = 1; i <= 5; i++) Obekt("Moneta" + i, typeof(Collider)).tag = "Moneta";
 			Obekt("Finish", typeof(Collider)).tag = "Finish";
 		}
@@ -71,8 +71,9 @@ public static class Sceny
 		{
 			GUITexture kartinka = obekt.GetComponent<GUITexture>();
 			if (kartinka == null) continue;
-			FieldInfo pervaia = Array.Find(obekt.GetComponent<MonoBehaviour>()?.GetType().GetFields() ?? new FieldInfo[0], f => f.FieldType == typeof(Texture));
-			kartinka.texture = (Texture)pervaia?.GetValue(obekt.GetComponent<MonoBehaviour>()) ?? new Texture(obekt.name);
+			MonoBehaviour script = obekt.GetComponent<MonoBehaviour>();
+			FieldInfo pervaia = script == null ? null : Array.Find(script.GetType().GetFields(), f => f.FieldType == typeof(Texture));
+			kartinka.texture = (Texture)pervaia?.GetValue(script) ?? new Texture(obekt.name);
 		}
 
 		if (nazvanie.StartsWith("Track_"))

@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine's scene manager: a load asked for during a frame swaps the scene after it.
 namespace UnityEngine.SceneManagement
 {
-	public enum LoadSceneMode { Single, Additive }
+	public enum LoadSceneMode { Single }
 
 	public static class SceneManager
 	{
