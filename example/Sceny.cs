@@ -123,8 +123,8 @@ public static class Sceny
 			else if (typeof(Component).IsAssignableFrom(type))
 			{
 				GameObject obekt = Najti(field.Name);
-				if (obekt == null && Komponent(script.gameObject, type) != null) obekt = script.gameObject;
-				field.SetValue(script, Komponent(obekt ?? Obekt(field.Name, type), type));
+				if (obekt == null && script.gameObject.GetComponent(type) != null) obekt = script.gameObject;
+				field.SetValue(script, (obekt ?? Obekt(field.Name, type)).GetComponent(type));
 			}
 		}
 	}
@@ -141,11 +141,5 @@ public static class Sceny
 		if (Array.IndexOf(sTextMesh, imia) >= 0) return new[] { typeof(TextMesh) };
 		if (imia == "SvetKabina") return new[] { typeof(Light) };
 		return new[] { typeof(Renderer) };
-	}
-
-	static Component Komponent(GameObject obekt, Type type)
-	{
-		foreach (Component component in obekt.GetComponents()) if (type.IsInstanceOfType(component)) return component;
-		return null;
 	}
 }

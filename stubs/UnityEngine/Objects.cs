@@ -50,8 +50,13 @@ namespace UnityEngine
 
 		public T GetComponent<T>()
 		{
-			foreach (Component component in components) if (component is T found) return found;
-			return default(T);
+			return (T)(object)GetComponent(typeof(T));
+		}
+
+		public Component GetComponent(Type type)
+		{
+			foreach (Component component in components) if (type.IsInstanceOfType(component)) return component;
+			return null;
 		}
 
 		public IEnumerable<Component> GetComponents() { return components; }
