@@ -61,10 +61,11 @@ public class BasicModule : MonoBehaviour {
 	[System.NonSerialized]
 	static public int rejimCamera;
 	/// <summary>
-	/// The requested camera mode. Update copies it into rejimCamera and saves when the two differ.
+	/// The requested camera mode, -1 while none is requested. Update copies a requested mode into
+	/// rejimCamera and saves when the two differ.
 	/// </summary>
 	[System.NonSerialized]
-	static public int rejimCameraNew;
+	static public int rejimCameraNew = -1;
 	[System.NonSerialized]
 	static public int flagPovrejden;
 	/// <summary>
@@ -439,7 +440,7 @@ public class BasicModule : MonoBehaviour {
 
 		// Unlike flagPovrejden, any difference in camera mode is taken, whether it is higher or
 		// lower.
-		if(rejimCamera != rejimCameraNew) {
+		if(rejimCameraNew >= 0 && rejimCamera != rejimCameraNew) {
 			rejimCamera = rejimCameraNew;
 			saveDan = true;
 		}

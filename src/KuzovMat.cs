@@ -20,11 +20,11 @@ public class KuzovMat : MonoBehaviour
 		if (BasicModuleTrack.rejimCamera == 0) //Если камера внутри кабины
 		{
 		    //То устанавливаем материал для вида из кабины
-            if (Kabina_Comp.material != MaterialKab) Kabina_Comp.material = MaterialKab;			
+            if (Kabina_Comp.sharedMaterial != MaterialKab) Kabina_Comp.sharedMaterial = MaterialKab;			
 		}
 		else //Если камера снаружи
 		{
-            if (Kabina_Comp.material != MaterialNar) Kabina_Comp.material = MaterialNar; //Устанавливаем обычный материал	
+            if (Kabina_Comp.sharedMaterial != MaterialNar) Kabina_Comp.sharedMaterial = MaterialNar; //Устанавливаем обычный материал	
 		}		
     }
 }

@@ -1,3 +1,5 @@
+using System.Diagnostics;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -111,6 +113,17 @@ public class ZaezdTests : Igrok
 		K("key C");
 		Assert.Equal("MaterialKab", O("KuzovMat").GetComponent<Renderer>().material.name);
 		Assert.False(Ekran().ContainsKey("Fon_Ind"));
+
+		// and in the first race of a new run of the program
+		string papka = Directory.CreateTempSubdirectory().FullName;
+		File.Copy(prefs, Path.Combine(papka, "PlayerPrefs.txt"));
+		ProcessStartInfo zapusk = new ProcessStartInfo("dotnet", typeof(Igra).Assembly.Location) { WorkingDirectory = papka, RedirectStandardInput = true, RedirectStandardOutput = true };
+		using (Process programma = Process.Start(zapusk))
+		{
+			programma.StandardInput.Write("wait 6\nclick KnopkaStart\nframes 2\nlook KuzovMat\nquit\n");
+			Assert.Contains("material MaterialNar", programma.StandardOutput.ReadToEnd());
+		}
+		Directory.Delete(papka, true);
 	}
 
 	[Fact]

@@ -121,6 +121,13 @@ namespace UnityEngine
 			get { return own ?? (own = new Material(name)); }
 			set { own = value; }
 		}
+
+		/// <summary>No material is shared between renderers here, so this is the renderer's own one, as assigned.</summary>
+		public Material sharedMaterial
+		{
+			get { return own; }
+			set { own = value; }
+		}
 	}
 
 	public class Light : Behaviour
