@@ -425,10 +425,6 @@ public class BasicModule : MonoBehaviour {
 	}
 	
 	void Update () {
-		// This is compared against saveDan and loadDan below. Each flag is acted on once and then
-		// cleared in the same frame.
-		bool kd = true;
-
 		// Coins are passed in through dobAllCoins and folded into credit once. A negative
 		// dobAllCoins is never applied and stays as it is. The sum is not clamped. For example,
 		// credit 1200 plus dobAllCoins 300 gives credit 1500, with dobAllCoins back to 0.
@@ -670,11 +666,11 @@ public class BasicModule : MonoBehaviour {
 		// Saving runs before loading in the same frame. If both flags are set, the loaded values
 		// are the ones just written, so pending in-memory changes survive. Reversing the order
 		// would throw them away.
-		if(saveDan == kd) {
+		if(saveDan) {
 			saveDan = false;
 			SaveDannie();
 		}
-		if(loadDan == kd) {
+		if(loadDan) {
 			loadDan = false;
 			LoadDannie();
 		}

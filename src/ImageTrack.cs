@@ -74,9 +74,6 @@ guiTextureComp = GetComponent<GUITexture>();
 
 
 void Update () {
-bool a;
-a = true;
-
 // The picture is shown only on menu screen 1.
 if(BasicModule.vidMeny==1) sost_Object_New = true; else sost_Object_New = false; 
 if(sost_Object_New != sost_Object_Tek){
@@ -85,7 +82,7 @@ sost_Object_Tek = sost_Object_New;}
 
 // The texture is kept in step only while the picture is visible. A track chosen while it is hidden
 // is applied on the first frame it shows again.
-if(sost_Object_Tek==a){
+if(sost_Object_Tek){
 // Track numbers outside 1..20 match no branch and leave the current texture in place. An
 // unassigned slot would set the texture to null.
 if(BasicModule.vibranTrack==1) if(prisvoenaTextura!=1) {guiTextureComp.texture = textureTrack1; prisvoenaTextura=1;}

@@ -53,9 +53,6 @@ guiTextureComp = GetComponent<GUITexture>();
 
 
 void Update () {
-bool a;
-a = true;
-
 // The indicator is shown only on menu screen 2.
 if(BasicModule.vidMeny==2) sost_Object_New = true; else sost_Object_New = false; 
 if(sost_Object_New != sost_Object_Tek){
@@ -64,7 +61,7 @@ sost_Object_Tek = sost_Object_New;}
 
 // The texture is updated only while the indicator is visible. Values outside 1..8 leave it
 // unchanged.
-if(sost_Object_Tek==a){
+if(sost_Object_Tek){
 if(BasicModule.vibranPodves==1) if(prisvoenaTextura!=1) {guiTextureComp.texture = textureInd1; prisvoenaTextura=1;}
 if(BasicModule.vibranPodves==2) if(prisvoenaTextura!=2) {guiTextureComp.texture = textureInd2; prisvoenaTextura=2;}
 if(BasicModule.vibranPodves==3) if(prisvoenaTextura!=3) {guiTextureComp.texture = textureInd3; prisvoenaTextura=3;}

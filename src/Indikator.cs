@@ -66,7 +66,6 @@ public class Indikator : MonoBehaviour
 	//Обработка обновления кадра
 	void Update()
 	{
-		bool boolTrue = true;
 		//--------------------------------------------------------------------------------------
 		//Условия спавна индикаторов
 		//--------------------------------------------------------------------------------------
@@ -93,7 +92,7 @@ public class Indikator : MonoBehaviour
         }
         //--------------------------------------------------------------------------------------
 		
-		if (sost_Object_Tek == boolTrue)
+		if (sost_Object_Tek)
 		{
 			// Abs keeps the readout positive while reversing.
 			textSpeedComp.text = Mathf.Abs(BasicModuleTrack.carSpeedC).ToString();

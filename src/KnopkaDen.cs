@@ -83,11 +83,10 @@ public class KnopkaDen : MonoBehaviour
 
     public void OnMouseOver()
     {
-        bool ok2 = true;
 
 
         // Highlights only when day is not already set and no part purchase flag is raised.
-        if (BasicModule.vremiaSutok != 1 && sost_Object_Tek == ok2 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
+        if (BasicModule.vremiaSutok != 1 && sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
         {
             GetComponent<GUITexture>().texture = textureKn_1;
         }
@@ -109,11 +108,10 @@ public class KnopkaDen : MonoBehaviour
 
     public void OnMouseDown()
     {
-        bool ok2 = true;
 
 
         // Acts only from night (exactly 2) and only while no part purchase is pending.
-        if (sost_Object_Tek == ok2 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false && BasicModule.vremiaSutok == 2) 
+        if (sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false && BasicModule.vremiaSutok == 2) 
         {
 
             BasicModule.infoTrack = false;

@@ -78,13 +78,12 @@ public class KnopkaNoch : MonoBehaviour
 
     public void OnMouseOver()
     {
-        bool ok2 = true;
 
     
 
         // Highlights only when night is not already set and none of the four part purchase flags
         // is raised.
-        if (BasicModule.vremiaSutok != 2 && sost_Object_Tek == ok2 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
+        if (BasicModule.vremiaSutok != 2 && sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
         {
 
 
@@ -109,11 +108,10 @@ public class KnopkaNoch : MonoBehaviour
 
     public void OnMouseDown()
     {
-        bool ok2 = true;
 
 
         // Acts only from day (exactly 1), so clicking while night is already set does nothing.
-        if (sost_Object_Tek == ok2 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false && BasicModule.vremiaSutok == 1) 
+        if (sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false && BasicModule.vremiaSutok == 1) 
         {
 
             BasicModule.infoTrack = false;

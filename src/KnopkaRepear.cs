@@ -90,12 +90,11 @@ public class KnopkaRepear : MonoBehaviour
 
     public void OnMouseOver()
     {
-        bool ok2 = true;
 
 
         // The highlight uses the same price test as the click, so a lit button means the repair
         // can be afforded.
-        if (BasicModule.credit >= BasicModule.flagPovrejden * 80 && sost_Object_Tek == ok2 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
+        if (BasicModule.credit >= BasicModule.flagPovrejden * 80 && sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
         {
             GetComponent<GUITexture>().texture = textureKn_1;
 
@@ -122,11 +121,10 @@ public class KnopkaRepear : MonoBehaviour
     /// </summary>
     public void OnMouseUp()
     {
-        bool ok2 = true;
 
 
 
-        if (sost_Object_Tek == ok2 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
+        if (sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
         {
 
             // Cost is flagPovrejden times 80. With 3 damage points, 240 credits are needed, and

@@ -100,12 +100,11 @@ public class KnopkaSound : MonoBehaviour
 
     public void OnMouseOver()
     {
-        bool ok2 = true;
 
 
         // Highlights only while visible and with no part purchase pending. Otherwise it falls back
         // to the plain picture for the current state.
-        if (sost_Object_Tek == ok2 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
+        if (sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
         {
 
     
@@ -157,10 +156,9 @@ public class KnopkaSound : MonoBehaviour
 
     public void OnMouseUp()
     {
-        bool ok2 = true;
 
 
-        if (sost_Object_Tek == ok2 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
+        if (sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
         { 
             // Flips between 0 and 1. Any nonzero stored value counts as on and becomes 0.
             if (BasicModule.soundOn == 0)

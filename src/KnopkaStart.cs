@@ -85,12 +85,11 @@ public class KnopkaStart : MonoBehaviour
     /// </summary>
     public void OnMouseOver()
     {
-        bool ok2 = true;
 
 
         // All four part purchase flags must be clear. While any is raised, the hover leaves the
         // current texture unchanged rather than forcing the plain one.
-        if (sost_Object_Tek == ok2 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
+        if (sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
         {
 
                 // Each of the 20 blocks below pairs track number N with its own kuplenTrackN flag.
@@ -344,12 +343,11 @@ public class KnopkaStart : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        bool ok2 = true;
 
 
         // Clicking an unbought or out-of-range track still clears infoTrack, but loads nothing and
         // plays no sound.
-        if (sost_Object_Tek == ok2 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false && BasicModule.vidMeny > 0) 
+        if (sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false && BasicModule.vidMeny > 0) 
         { 
 
             // infoTrack is cleared before the track test, so it is reset even when no scene loads.

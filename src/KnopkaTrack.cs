@@ -77,11 +77,10 @@ public class KnopkaTrack : MonoBehaviour
 
     public void OnMouseOver()
     {
-        bool ok2 = true;
 
 
         // Highlights whenever vidMeny is not 1, but the click acts only when vidMeny is exactly 2.
-        if (BasicModule.vidMeny != 1 && sost_Object_Tek == ok2 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
+        if (BasicModule.vidMeny != 1 && sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)
         {
             GetComponent<GUITexture>().texture = textureKn_1;
         }
@@ -103,11 +102,10 @@ public class KnopkaTrack : MonoBehaviour
 
     public void OnMouseDown()
     {
-        bool ok2 = true;
 
 
         // No part purchase may be pending, and the current menu must be 2.
-        if (sost_Object_Tek == ok2 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false && BasicModule.vidMeny == 2) 
+        if (sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false && BasicModule.vidMeny == 2) 
         {
 
             BasicModule.infoTrack = false;

@@ -55,10 +55,9 @@ public class KnopkaTuning : MonoBehaviour
 
 	public virtual void OnMouseOver ()
 	{
-		bool visible = true;
 		// Highlight only while visible, not already on the tuning menu and with no purchase dialog
 		// open for any part.
-		if ((((BasicModule.vidMeny != 2) && (sost_Object_Tek == visible)) && (!BasicModule.okPokupkaMotor)) && (!BasicModule.okPokupkaPodves) && (!BasicModule.okPokupkaShina) && (!BasicModule.okPokupkaTormoz)) GetComponent<GUITexture>().texture = textureKn_1;
+		if ((((BasicModule.vidMeny != 2) && (sost_Object_Tek)) && (!BasicModule.okPokupkaMotor)) && (!BasicModule.okPokupkaPodves) && (!BasicModule.okPokupkaShina) && (!BasicModule.okPokupkaTormoz)) GetComponent<GUITexture>().texture = textureKn_1;
 		else GetComponent<GUITexture>().texture = textureKn_0;
 	}
 
@@ -69,8 +68,7 @@ public class KnopkaTuning : MonoBehaviour
 
 	public virtual void OnMouseDown ()
 	{
-		bool visible = true;
-		if ((((sost_Object_Tek == visible) && (!BasicModule.okPokupkaMotor)) && (!BasicModule.okPokupkaPodves) && (!BasicModule.okPokupkaShina) && (!BasicModule.okPokupkaTormoz)) && (BasicModule.vidMeny == 1))
+		if ((((sost_Object_Tek) && (!BasicModule.okPokupkaMotor)) && (!BasicModule.okPokupkaPodves) && (!BasicModule.okPokupkaShina) && (!BasicModule.okPokupkaTormoz)) && (BasicModule.vidMeny == 1))
 		{
 			BasicModule.infoTrack = false;
 			// saveDan is raised together with the menu switch so the change is stored.

@@ -44,12 +44,10 @@ public class Kubok : MonoBehaviour
 	//Обработка обновления кадра
 	void Update()
 	{
-		bool boolTrue = true;
-		
 		//--------------------------------------------------------------------------------------
 		//Условия спавна финишной панели
 		//--------------------------------------------------------------------------------------
-		if (BasicModuleTrack.flagFinish == boolTrue && //Машина прошла через финиш и
+		if (BasicModuleTrack.flagFinish && //Машина прошла через финиш и
 		    BasicModuleTrack.carSpeedC <= 1 &&         //Скорость меньше единицы и
 			BasicModuleTrack.recordCoins > 0)          //Начислены монеты за рекорд
  
@@ -65,7 +63,7 @@ public class Kubok : MonoBehaviour
         }
         //--------------------------------------------------------------------------------------		
 		
-		if (sost_Object_Tek == boolTrue) 
+		if (sost_Object_Tek) 
 		{
 		    //Текущее улучшение рекорда
 		    ulVrZaezdaAllSek = Mathf.FloorToInt((BasicModuleTrack.rekordTime - BasicModuleTrack.vremiaZaezda) / 10); //В секундах

@@ -45,8 +45,7 @@ public class MenyExitGame : MonoBehaviour
 	// Update is called once per frame
 	public virtual void Update ()
 	{
-		bool requested = true;
-		if (BasicModule.flagExitGame == requested) sost_Object_New = true;
+		if (BasicModule.flagExitGame) sost_Object_New = true;
 		else sost_Object_New = false;
 		if (sost_Object_New != sost_Object_Tek)
 		{
@@ -60,10 +59,9 @@ public class MenyExitGame : MonoBehaviour
 
 	public virtual void OnMouseUp ()
 	{
-		bool visible = true;
 		// Hit areas are fractions of the screen: the answer row spans 47% to 60% of the height,
 		// "Yes" covers 38% to 50% of the width, "No" 50% to 62%.
-		if (sost_Object_Tek == visible) if (Input.mousePosition.y > Screen.height*0.47f) if (Input.mousePosition.y < Screen.height*0.6f)
+		if (sost_Object_Tek) if (Input.mousePosition.y > Screen.height*0.47f) if (Input.mousePosition.y < Screen.height*0.6f)
 				{
 					if (Input.mousePosition.x > Screen.width*0.38f) if (Input.mousePosition.x < Screen.width*0.5f)
 							{

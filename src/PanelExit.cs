@@ -27,11 +27,10 @@ public class PanelExit : MonoBehaviour
 	//Обработка обновления кадра
 	void Update()
 	{
-		bool boolTrue = true;
 		//--------------------------------------------------------------------------------------
 		//Условия спавна панели выхода
 		//--------------------------------------------------------------------------------------
-		if (BasicModuleTrack.flagExit == boolTrue) //Если нажата кнопка из меню Выход.
+		if (BasicModuleTrack.flagExit) //Если нажата кнопка из меню Выход.
 		
 		sost_Object_New = true;
         else sost_Object_New = false;

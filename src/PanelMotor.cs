@@ -51,9 +51,8 @@ public class PanelMotor : MonoBehaviour
 
 	public virtual void OnMouseOver ()
 	{
-		bool visible = true;
 		// Highlight only while upgrades remain and no purchase dialog for any part is open.
-		if ((((((BasicModule.kuplenMotor < 8) && (sost_Object_Tek == visible)) && (!BasicModule.okPokupkaMotor)) && (!BasicModule.okPokupkaPodves)) && (!BasicModule.okPokupkaShina)) && (!BasicModule.okPokupkaTormoz)) GetComponent<GUITexture>().texture = textureKn_1;
+		if ((((((BasicModule.kuplenMotor < 8) && (sost_Object_Tek)) && (!BasicModule.okPokupkaMotor)) && (!BasicModule.okPokupkaPodves)) && (!BasicModule.okPokupkaShina)) && (!BasicModule.okPokupkaTormoz)) GetComponent<GUITexture>().texture = textureKn_1;
 		else GetComponent<GUITexture>().texture = textureKn_0;
 	}
 
@@ -64,9 +63,8 @@ public class PanelMotor : MonoBehaviour
 
 	public virtual void OnMouseUp ()
 	{
-		bool visible = true;
 		// At most one purchase dialog may be open at a time across all parts.
-		if (((((sost_Object_Tek == visible) && (!BasicModule.okPokupkaMotor)) && (!BasicModule.okPokupkaPodves)) && (!BasicModule.okPokupkaShina)) && (!BasicModule.okPokupkaTormoz))
+		if (((((sost_Object_Tek) && (!BasicModule.okPokupkaMotor)) && (!BasicModule.okPokupkaPodves)) && (!BasicModule.okPokupkaShina)) && (!BasicModule.okPokupkaTormoz))
 		{
 			// Level n is checked against the price of level n+1. kuplenMotor 8 or higher, or below
 			// 1, matches no branch, so the click does nothing and plays no sound.

@@ -50,11 +50,9 @@ public class PanelPodves : MonoBehaviour{
 	
 	
 	public void  OnMouseOver (){
-		bool anif = true;
-		
 		// Highlight only when a level below 8 is owned, the panel is visible and no purchase check
 		// of any kind is open.
-		if(BasicModule.kuplenPodves < 8 && sost_Object_Tek == anif && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)GetComponent<GUITexture>().texture = textureKn_1;
+		if(BasicModule.kuplenPodves < 8 && sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)GetComponent<GUITexture>().texture = textureKn_1;
 		else GetComponent<GUITexture>().texture = textureKn_0;
 	}
 	
@@ -62,11 +60,10 @@ public class PanelPodves : MonoBehaviour{
 	
 	
 	public void  OnMouseUp (){
-		bool anif = true;
 		
 		// A second check cannot start while any of the four purchase flags is set, so only one
 		// confirmation is pending at a time.
-		if(sost_Object_Tek == anif && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false){
+		if(sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false){
 			// Owned level n is checked against the price of level n+1; level 1 is checked against
 			// cenaPodves2.
 			if(BasicModule.kuplenPodves == 1){

@@ -64,14 +64,12 @@ public class PanelPokupkaTrack : MonoBehaviour{
 	}
 	
 	public void  OnMouseDown (){
-		bool anif = true;
-		
 		// A purchase happens only while the button is visible, which requires the selected track
 		// to be unowned, so the same track cannot be paid for twice through this button.
-		if(sost_Object_Tek == anif){
+		if(sost_Object_Tek){
 			// No credit check is made here; the purchase relies on moneyOk already being true from
 			// an earlier check, and credit is reduced by the full price with no lower bound.
-			if(BasicModule.moneyOk == anif){
+			if(BasicModule.moneyOk){
 				// Marking the track as owned makes Update hide this button on the next frame.
 				if(BasicModule.vibranTrack==1){BasicModule.credit -= BasicModule.cenaTrack1;BasicModule.kuplenTrack1 = 1;}
 				if(BasicModule.vibranTrack==2){BasicModule.credit -= BasicModule.cenaTrack2;BasicModule.kuplenTrack2 = 1;}

@@ -47,11 +47,9 @@ public class PanelShina : MonoBehaviour{
 	
 	
 	public void  OnMouseOver (){
-		bool anif = true;
-		
 		// Highlight only while fewer than 8 levels are owned, the panel is visible and no purchase
 		// check is open.
-		if(BasicModule.kuplenShina < 8 && sost_Object_Tek == anif && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false) GetComponent<GUITexture>().texture = textureKn_1;
+		if(BasicModule.kuplenShina < 8 && sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false) GetComponent<GUITexture>().texture = textureKn_1;
 		else GetComponent<GUITexture>().texture = textureKn_0;
 	}
 	
@@ -68,11 +66,10 @@ public class PanelShina : MonoBehaviour{
 	
 	
 	public void  OnMouseUp (){
-		bool anif = true;
 		
 		// Blocked while any of the four purchase flags is set, keeping a single pending
 		// confirmation.
-		if(sost_Object_Tek == anif && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false){
+		if(sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false){
 			
 			// Owned level n is checked against the price of level n+1; a level outside 1 to 7
 			// gives no check and no sound.

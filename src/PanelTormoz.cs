@@ -43,11 +43,9 @@ public class PanelTormoz : MonoBehaviour{
 	
 	
 	public void  OnMouseOver (){
-		bool anif = true;
-		
 		// Highlight only while fewer than 8 levels are owned, the panel is visible and no purchase
 		// check is open.
-		if(BasicModule.kuplenTormoz < 8 && sost_Object_Tek == anif && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)GetComponent<GUITexture>().texture = textureKn_1;
+		if(BasicModule.kuplenTormoz < 8 && sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false)GetComponent<GUITexture>().texture = textureKn_1;
 		else GetComponent<GUITexture>().texture = textureKn_0;
 	}
 	
@@ -55,10 +53,9 @@ public class PanelTormoz : MonoBehaviour{
 	
 	
 	public void  OnMouseUp (){
-		bool anif = true;
 		
 		// Blocked while any purchase flag is set, so checks for different parts cannot overlap.
-		if(sost_Object_Tek == anif && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false){
+		if(sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false){
 			// Owned level n is checked against cenaTormoz of level n+1; a level outside 1 to 7
 			// does nothing.
 			if(BasicModule.kuplenTormoz == 1){

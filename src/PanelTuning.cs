@@ -27,8 +27,7 @@ public class PanelTuning : MonoBehaviour{
 	}
 	
 	public void  Update (){
-		bool anif = true;
-		if(BasicModule.okPokupkaMotor == anif || BasicModule.okPokupkaShina == anif || BasicModule.okPokupkaPodves == anif || BasicModule.okPokupkaTormoz == anif) sost_Object_New = true; else sost_Object_New = false;
+		if(BasicModule.okPokupkaMotor || BasicModule.okPokupkaShina || BasicModule.okPokupkaPodves || BasicModule.okPokupkaTormoz) sost_Object_New = true; else sost_Object_New = false;
 		
 		if(sost_Object_New != sost_Object_Tek){
 			GetComponent<GUITexture>().enabled = sost_Object_New;

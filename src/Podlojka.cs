@@ -26,9 +26,7 @@ public class Podlojka : MonoBehaviour{
 	}
 	
 	public void  Update (){
-		bool anif = true;
-		
-		if(BasicModule.flagExitGame == anif){
+		if(BasicModule.flagExitGame){
 			sost_Object_New = true;
 		}else sost_Object_New = false;
 		

@@ -40,12 +40,10 @@ public class RecordCoins : MonoBehaviour
 	//Обработка обновления кадра
 	void Update()
 	{
-		bool boolTrue = true;
-		
 		//--------------------------------------------------------------------------------------
 		//Условия спавна финишной панели
 		//--------------------------------------------------------------------------------------
-		if (BasicModuleTrack.flagFinish == boolTrue && //Машина прошла через финиш и
+		if (BasicModuleTrack.flagFinish && //Машина прошла через финиш и
 		    BasicModuleTrack.carSpeedC <= 1 &&         //Скорость меньше единицы и
 			BasicModuleTrack.recordCoins > 0)          //Начислены монеты за рекорд
  

@@ -42,11 +42,9 @@ public class StrelkaDownMotor : MonoBehaviour{
 	
 	
 	public void  OnMouseOver (){
-		bool anif = true;
-		
 		// Highlight only when a lower engine exists (vibranMotor above 1) and no purchase check is
 		// open.
-		if(sost_Object_Tek == anif && BasicModule.vibranMotor > 1 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false) GetComponent<GUITexture>().texture = textureKn_1;
+		if(sost_Object_Tek && BasicModule.vibranMotor > 1 && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false) GetComponent<GUITexture>().texture = textureKn_1;
 		else GetComponent<GUITexture>().texture = textureKn_0;
 	}
 	
@@ -55,9 +53,8 @@ public class StrelkaDownMotor : MonoBehaviour{
 	
 	
 	public void  OnMouseDown (){
-		bool anif = true;
 		
-		if(sost_Object_Tek == anif && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false){
+		if(sost_Object_Tek && BasicModule.okPokupkaMotor == false && BasicModule.okPokupkaPodves == false && BasicModule.okPokupkaShina == false && BasicModule.okPokupkaTormoz == false){
 			// vibranMotor never goes below 1 through this arrow; at 1 a click does nothing and
 			// plays no sound.
 			if(BasicModule.vibranMotor > 1){

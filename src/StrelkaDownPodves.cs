@@ -48,10 +48,9 @@ public class StrelkaDownPodves : MonoBehaviour
 
 	void OnMouseOver()
 	{
-		bool xx=true;
 		// The highlight follows the same rule as the click, so the button lights only when a press
 		// would act.
-		if(sost_Object_Tek==xx && BasicModule.vibranPodves>1 && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz) GetComponent<GUITexture>().texture=textureKn_1; else GetComponent<GUITexture>().texture=textureKn_0;
+		if(sost_Object_Tek && BasicModule.vibranPodves>1 && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz) GetComponent<GUITexture>().texture=textureKn_1; else GetComponent<GUITexture>().texture=textureKn_0;
 	}
 	
 	void OnMouseExit()
@@ -61,10 +60,9 @@ public class StrelkaDownPodves : MonoBehaviour
 
 	void OnMouseDown ()
 	{			
-        bool xx=true;
         // Nothing steps while any purchase flag is set, and never below 1. saveDan asks for a save
         // after the change.
-        if(sost_Object_Tek==xx && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz && BasicModule.vibranPodves>1)
+        if(sost_Object_Tek && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz && BasicModule.vibranPodves>1)
         {   
 		 	BasicModule.vibranPodves--;	
  			BasicModule.saveDan=true; 

@@ -48,10 +48,9 @@ public class StrelkaDownTormoz : MonoBehaviour
 
 	void OnMouseOver()
 	{
-		bool xx=true;
 		// The highlight follows the same rule as the click, so the button lights only when a press
 		// would act.
-		if(sost_Object_Tek==xx && BasicModule.vibranTormoz>1 && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz) GetComponent<GUITexture>().texture=textureKn_1; else GetComponent<GUITexture>().texture=textureKn_0;
+		if(sost_Object_Tek && BasicModule.vibranTormoz>1 && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz) GetComponent<GUITexture>().texture=textureKn_1; else GetComponent<GUITexture>().texture=textureKn_0;
 	}
 	
 	void OnMouseExit()
@@ -61,10 +60,9 @@ public class StrelkaDownTormoz : MonoBehaviour
 
 	void OnMouseDown ()
 	{			
-        bool xx=true;
         // Nothing steps while any purchase flag is set, and never below 1. saveDan asks for a save
         // after the change.
-        if(sost_Object_Tek==xx && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz && BasicModule.vibranTormoz>1)
+        if(sost_Object_Tek && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz && BasicModule.vibranTormoz>1)
         {   
 		 	BasicModule.vibranTormoz--;	
  			BasicModule.saveDan=true; 

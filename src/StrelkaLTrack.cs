@@ -56,10 +56,9 @@ public class StrelkaLTrack : MonoBehaviour
 
 	void OnMouseDown ()
 	{	
-        bool xx=true;
         // Track 1 is the lower bound. infoTrack is raised only on arriving at track 1 and cleared
         // on any other track.
-        if(sost_Object_Tek==xx && BasicModule.vibranTrack>1)
+        if(sost_Object_Tek && BasicModule.vibranTrack>1)
         {		
 		 	BasicModule.vibranTrack--;	
 		 	if(BasicModule.vibranTrack==1) BasicModule.infoTrack=true; else BasicModule.infoTrack=false;

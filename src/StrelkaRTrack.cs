@@ -56,10 +56,9 @@ public class StrelkaRTrack : MonoBehaviour
 
 	void OnMouseDown ()
 	{
-        bool xx=true;	
 	    // 18 is the upper bound. infoTrack is cleared first because the next track is never track
 	    // 1.
-	    if(sost_Object_Tek==xx && BasicModule.vibranTrack<18)
+	    if(sost_Object_Tek && BasicModule.vibranTrack<18)
 	    {       
 	    	BasicModule.infoTrack=false;
 		 	BasicModule.vibranTrack++;	

@@ -46,9 +46,8 @@ public class StrelkaUpPodves : MonoBehaviour
 
 	void OnMouseOver()
 	{
-		bool xx=true;
 		// The highlight follows the same rule as the click.
-		if(sost_Object_Tek==xx && BasicModule.vibranPodves<BasicModule.kuplenPodves && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz) GetComponent<GUITexture>().texture=textureKn_1; else GetComponent<GUITexture>().texture=textureKn_0;
+		if(sost_Object_Tek && BasicModule.vibranPodves<BasicModule.kuplenPodves && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz) GetComponent<GUITexture>().texture=textureKn_1; else GetComponent<GUITexture>().texture=textureKn_0;
 	}
 	
 	void OnMouseExit()
@@ -58,10 +57,9 @@ public class StrelkaUpPodves : MonoBehaviour
 
 	void OnMouseDown ()
 	{			
-        bool xx=true;
         // The step is blocked while any purchase is pending and at kuplenPodves, so an unbought
         // suspension can't be chosen.
-        if(sost_Object_Tek==xx && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz && BasicModule.vibranPodves<BasicModule.kuplenPodves)
+        if(sost_Object_Tek && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz && BasicModule.vibranPodves<BasicModule.kuplenPodves)
         {   
 		 	BasicModule.vibranPodves++;	
  			BasicModule.saveDan=true; 

@@ -46,9 +46,8 @@ public class StrelkaUpShina : MonoBehaviour
 
 	void OnMouseOver()
 	{
-		bool xx=true;
 		// The highlight follows the same rule as the click.
-		if(sost_Object_Tek==xx && BasicModule.vibranShina<BasicModule.kuplenShina && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz) GetComponent<GUITexture>().texture=textureKn_1; else GetComponent<GUITexture>().texture=textureKn_0;
+		if(sost_Object_Tek && BasicModule.vibranShina<BasicModule.kuplenShina && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz) GetComponent<GUITexture>().texture=textureKn_1; else GetComponent<GUITexture>().texture=textureKn_0;
 	}
 	
 	void OnMouseExit()
@@ -58,10 +57,9 @@ public class StrelkaUpShina : MonoBehaviour
 
 	void OnMouseDown ()
 	{			
-        bool xx=true;
         // The step is blocked while any purchase is pending and at kuplenShina, so unbought tyres
         // can't be chosen.
-        if(sost_Object_Tek==xx && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz && BasicModule.vibranShina<BasicModule.kuplenShina)
+        if(sost_Object_Tek && !BasicModule.okPokupkaMotor && !BasicModule.okPokupkaPodves && !BasicModule.okPokupkaShina && !BasicModule.okPokupkaTormoz && BasicModule.vibranShina<BasicModule.kuplenShina)
         {   
 		 	BasicModule.vibranShina++;	
  			BasicModule.saveDan=true; 

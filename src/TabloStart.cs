@@ -88,7 +88,6 @@ public class TabloStart : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flagTrue = true;
 		// Placeholder text that stays only while otschetStarta is above 5, since no range below
 		// matches then.
 		textStart_Comp.text = "assa";
@@ -131,7 +130,7 @@ public class TabloStart : UnityEngine.MonoBehaviour
 			lampa_PZ_Comp.material.mainTexture = lampaCvet_ZT;
 
 			// Guarded so PlayOneShot fires once when the phase starts, not on every frame of it.
-			if ( flagSoundOtschet4 == flagTrue )
+			if ( flagSoundOtschet4 )
 			{
 				flagSoundOtschet4 = false;
 
@@ -155,7 +154,7 @@ public class TabloStart : UnityEngine.MonoBehaviour
 			lampa_LZ_Comp.material.mainTexture = lampaCvet_ZT;
 			lampa_PZ_Comp.material.mainTexture = lampaCvet_ZT;
 
-			if ( flagSoundOtschet3 == flagTrue )
+			if ( flagSoundOtschet3 )
 			{
 				flagSoundOtschet3 = false;
 
@@ -178,7 +177,7 @@ public class TabloStart : UnityEngine.MonoBehaviour
 			lampa_PJ_Comp.material.mainTexture = lampaCvet_JT;
 			lampa_LZ_Comp.material.mainTexture = lampaCvet_ZT;
 			lampa_PZ_Comp.material.mainTexture = lampaCvet_ZT;
-			if ( flagSoundOtschet2 == flagTrue )
+			if ( flagSoundOtschet2 )
 			{
 				flagSoundOtschet2 = false;
 
@@ -203,7 +202,7 @@ public class TabloStart : UnityEngine.MonoBehaviour
 			lampa_PJ_Comp.material.mainTexture = lampaCvet_JS;
 			lampa_LZ_Comp.material.mainTexture = lampaCvet_ZT;
 			lampa_PZ_Comp.material.mainTexture = lampaCvet_ZT;
-			if ( flagSoundOtschet1 == flagTrue )
+			if ( flagSoundOtschet1 )
 			{
 				flagSoundOtschet1 = false;
 
@@ -228,7 +227,7 @@ public class TabloStart : UnityEngine.MonoBehaviour
 			lampa_PJ_Comp.material.mainTexture = lampaCvet_JT;
 			lampa_LZ_Comp.material.mainTexture = lampaCvet_ZS;
 			lampa_PZ_Comp.material.mainTexture = lampaCvet_ZS;
-			if ( flagSoundStart == flagTrue )
+			if ( flagSoundStart )
 			{
 				flagSoundStart = false;
 

@@ -46,7 +46,6 @@ public class TextCenaTrack : MonoBehaviour
 
 	public void Update ()
 	{   
-	 	bool xx=true;
 	 	// Each line sets the flag only for its own index. If vibranTrack matches none of 1 to 20,
 	 	// sost_Object_New keeps its value from the last frame.
 	 	if(BasicModule.vidMeny==1)
@@ -85,7 +84,7 @@ public class TextCenaTrack : MonoBehaviour
 		// The text is refreshed every frame while shown, so a price change appears without
 		// reopening the menu. Mathf.Abs shows the magnitude, so a stored -500 reads as 500, and
 		// the float prints through ToString.
-		if(sost_Object_Tek==xx)
+		if(sost_Object_Tek)
 		{
 			if(BasicModule.vibranTrack==1) guiTextComp.text=Mathf.Abs(BasicModule.cenaTrack1).ToString();
 			if(BasicModule.vibranTrack==2) guiTextComp.text=Mathf.Abs(BasicModule.cenaTrack2).ToString();

@@ -43,7 +43,6 @@ public class TextCredit : MonoBehaviour
 
 	public void Update ()
 	{
- 		bool xx=true;
         if(BasicModule.vidMeny>0) sost_Object_New= true;else sost_Object_New= false;
   				
 		if(sost_Object_New!=sost_Object_Tek)
@@ -54,6 +53,6 @@ public class TextCredit : MonoBehaviour
 		    sost_Object_Tek=sost_Object_New;		    
 		}	
 		
-		if(sost_Object_Tek==xx) guiTextComp.text=Mathf.Abs(BasicModule.credit).ToString();		
+		if(sost_Object_Tek) guiTextComp.text=Mathf.Abs(BasicModule.credit).ToString();		
 	}  	  
 }

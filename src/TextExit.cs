@@ -36,8 +36,7 @@ public class TextExit : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flagTrue = true;
-		if ( BasicModuleTrack.flagExit == flagTrue )
+		if ( BasicModuleTrack.flagExit )
 			sost_Object_New = true;
 		else
 			sost_Object_New = false;
@@ -65,8 +64,7 @@ public class TextExit : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual void OnMouseUp()
 	{
-		bool flagTrue = true;
-		if ( sost_Object_Tek == flagTrue )
+		if ( sost_Object_Tek )
 		{
 			if ( UnityEngine.Input.mousePosition.y > UnityEngine.Screen.height * 0.45f && UnityEngine.Input.mousePosition.y < UnityEngine.Screen.height * 0.58f )
 			{

@@ -41,10 +41,9 @@ public class TextFinish : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flagTrue = true;
 		// The summary waits until carSpeedC drops to 1 or lower, so it does not appear while the
 		// car is still rolling past the line.
-		if ( BasicModuleTrack.flagFinish == flagTrue && BasicModuleTrack.carSpeedC <= 1 )
+		if ( BasicModuleTrack.flagFinish && BasicModuleTrack.carSpeedC <= 1 )
 			sost_Object_New = true;
 		else
 			sost_Object_New = false;
@@ -56,7 +55,7 @@ public class TextFinish : UnityEngine.MonoBehaviour
 		}
 
 		// The text is rebuilt every frame while shown, so it follows changes in time or coins.
-		if ( sost_Object_Tek == flagTrue )
+		if ( sost_Object_Tek )
 		{
 			// vremiaZaezda is in tenths of a second. Both operands are int, so the division
 			// already floors. For example, 1234 gives 123 s total, DSek 4, Min 2 and Sek 3, shown

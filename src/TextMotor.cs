@@ -39,7 +39,6 @@ public class TextMotor : MonoBehaviour
     }
     
     public void Update (){
-        bool huina = true;
         if(BasicModule.vidMeny == 2 ) {        //  если вкладка "двигатель"
         
             // Levels above 8 hide the label even on the engine tab.
@@ -56,7 +55,7 @@ public class TextMotor : MonoBehaviour
         }
 
         // Text is refreshed only while the label is visible.
-        if(sost_Object_Tek == huina){
+        if(sost_Object_Tek){
             // Owning level N shows the price of level N+1, so level 1 shows cenaMotor2. Abs means
             // a negative stored price still shows as a positive number.
             if(BasicModule.kuplenMotor == 1) guiTextComp.text = Mathf.Abs(BasicModule.cenaMotor2).ToString();

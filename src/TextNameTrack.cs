@@ -37,7 +37,6 @@ public class TextNameTrack : MonoBehaviour
     }
     
     public void Update (){
-        bool huina = true;
         if(BasicModule.vidMeny == 1 ) {        //  если вкладка "menu_image"
 
             sost_Object_New = true;   // видимо
@@ -54,7 +53,7 @@ public class TextNameTrack : MonoBehaviour
 
         // Names are rewritten every frame while visible, so a new vibranTrack value shows up at
         // once.
-        if (sost_Object_Tek == huina){
+        if (sost_Object_Tek){
             // Russian names are used for Russian, Ukrainian and Belarusian; every other language
             // gets English.
             if(BasicModule.Lanquage == "Russian" || BasicModule.Lanquage == "Ukrainian" || BasicModule.Lanquage == "Belarusian"){

@@ -43,9 +43,8 @@ public class TextNameTuning : MonoBehaviour
     }
     
     public void Update (){
-        bool huina = true;
         // Any set purchase flag shows the label; with none set it is hidden.
-        if(BasicModule.okPokupkaMotor == huina || BasicModule.okPokupkaShina == huina || BasicModule.okPokupkaPodves == huina || BasicModule.okPokupkaTormoz == huina) sost_Object_New = true;   // видимо
+        if(BasicModule.okPokupkaMotor || BasicModule.okPokupkaShina || BasicModule.okPokupkaPodves || BasicModule.okPokupkaTormoz) sost_Object_New = true;   // видимо
         else sost_Object_New = false;                     // не видимо
 
 
@@ -56,20 +55,20 @@ public class TextNameTuning : MonoBehaviour
             sost_Object_Tek = sost_Object_New;
         }
 
-        if (sost_Object_Tek == huina){
+        if (sost_Object_Tek){
             // If several flags are set, the last matching line wins, in the order engine, tires,
             // suspension, brakes.
             if(BasicModule.Lanquage == "Russian" || BasicModule.Lanquage == "Ukrainian" || BasicModule.Lanquage == "Belarusian"){
-                if(BasicModule.okPokupkaMotor == huina) guiTextComp.text = "АПГРЕЙД ДВИГАТЕЛЯ";
-                if(BasicModule.okPokupkaShina == huina) guiTextComp.text = "АПГРЕЙД ШИН";
-                if(BasicModule.okPokupkaPodves == huina) guiTextComp.text = "АПГРЕЙД ПОДВЕСКИ";
-                if(BasicModule.okPokupkaTormoz == huina) guiTextComp.text = "АПГРЕЙД ТОРМОЗОВ";
+                if(BasicModule.okPokupkaMotor) guiTextComp.text = "АПГРЕЙД ДВИГАТЕЛЯ";
+                if(BasicModule.okPokupkaShina) guiTextComp.text = "АПГРЕЙД ШИН";
+                if(BasicModule.okPokupkaPodves) guiTextComp.text = "АПГРЕЙД ПОДВЕСКИ";
+                if(BasicModule.okPokupkaTormoz) guiTextComp.text = "АПГРЕЙД ТОРМОЗОВ";
             }
             else{
-                if(BasicModule.okPokupkaMotor == huina) guiTextComp.text = "ENGINE UPGRADE";
-                if(BasicModule.okPokupkaShina == huina) guiTextComp.text = "TIRES UPGRADE";
-                if(BasicModule.okPokupkaPodves == huina) guiTextComp.text = "SUSPENSIONS UPGRADE";
-                if(BasicModule.okPokupkaTormoz == huina) guiTextComp.text = "BRAKE UPGRADE";
+                if(BasicModule.okPokupkaMotor) guiTextComp.text = "ENGINE UPGRADE";
+                if(BasicModule.okPokupkaShina) guiTextComp.text = "TIRES UPGRADE";
+                if(BasicModule.okPokupkaPodves) guiTextComp.text = "SUSPENSIONS UPGRADE";
+                if(BasicModule.okPokupkaTormoz) guiTextComp.text = "BRAKE UPGRADE";
             }
 
         }

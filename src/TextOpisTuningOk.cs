@@ -49,10 +49,8 @@ public class TextOpisTuningOk : MonoBehaviour {
 
 	public void Update ()
 	{
-		bool pokupki = true;
 
-
-		if(BasicModule.okPokupkaMotor == pokupki || BasicModule.okPokupkaShina == pokupki || BasicModule.okPokupkaPodves == pokupki || BasicModule.okPokupkaTormoz == pokupki)
+		if(BasicModule.okPokupkaMotor || BasicModule.okPokupkaShina || BasicModule.okPokupkaPodves || BasicModule.okPokupkaTormoz)
 		{
 			sost_Object_New = true;
 		}
@@ -72,24 +70,24 @@ public class TextOpisTuningOk : MonoBehaviour {
 		{
 			// The trailing blank lines pad the text to a fixed line count, which keeps its
 			// vertical position the same across all four parts.
-			if(BasicModule.okPokupkaMotor == pokupki)
+			if(BasicModule.okPokupkaMotor)
 				guiTextComp.text = "УВЕЛИЧИТЬ МОЩНОСТЬ ДВИГАТЕЛЯ." + "\n" + "ЧТО ЭТО ДАСТ?" + "\n" + "УВЕЛИЧЕНИЕ СКОРОСТИ АВТОМОБИЛЯ" + "\n" + "БОЛЕЕ ДИНАМИЧНЫЙ РАЗГОН АВТОМОБИЛЯ" + "\n" + " " + "\n" + " " + "\n" + " " + "\n" + " ";
-			if(BasicModule.okPokupkaShina == pokupki)
+			if(BasicModule.okPokupkaShina)
 				guiTextComp.text = "УЛУЧШИТЬ КОЭФФИЦИЕНТ СЦЕПЛЕНИЯ ШИН." + "\n" + "ЧТО ЭТО ДАСТ?" + "\n" + "УМЕНЬШЕНИЕ ЗАНОСОВ НА ПОВОРОТАХ" + "\n" + "МЕНЬШЕ ПРОБУКСОВКА ПРИ РАЗГОНЕ" + "\n" + " " + "\n" + " " + "\n" + " " + "\n" + " ";
-			if(BasicModule.okPokupkaPodves == pokupki)
+			if(BasicModule.okPokupkaPodves)
 				guiTextComp.text = "УЛУЧШИТЬ ХАРАКТЕРИСТИКИ ПОДВЕСКИ." + "\n" + "ЧТО ЭТО ДАСТ?" + "\n" + "ЛУЧШЕ УСТОЙЧИВОСТЬ НА ПОВОРОТАХ" + "\n" + "ЛУЧШАЯ УПРАВЛЯЕМОСТЬ АВТОМОБИЛЯ" + "\n" + " " + "\n" + " " + "\n" + " " + "\n" + " ";
-			if(BasicModule.okPokupkaTormoz == pokupki)
+			if(BasicModule.okPokupkaTormoz)
 				guiTextComp.text = "УЛУЧШИТЬ ТОРМОЗНУЮ СИСТЕМУ." + "\n" + "ЧТО ЭТО ДАСТ?" + "\n" + "УЛУЧШЕНИЕ ДИНАМИКИ ТОРМОЖЕНИЯ" + "\n" + "СОКРАЩЕНИЕ ТОРМОЗНОГО ПУТИ" + "\n" + " " + "\n" + " " + "\n" + " " + "\n" + " ";
 		}
 		else
 		{
-			if(BasicModule.okPokupkaMotor == pokupki)
+			if(BasicModule.okPokupkaMotor)
 				guiTextComp.text = "INCREASE ENGINE POWER." + "\n" + "WHAT DOES IT MEAN?" + "\n" + "INCREASE SPEED OF THE CAR" + "\n" + "BETTER ACCELERATION" + "\n" + " " + "\n" + " " + "\n" + " " + "\n" + " ";
-			if(BasicModule.okPokupkaShina == pokupki)
+			if(BasicModule.okPokupkaShina)
 				guiTextComp.text = "INCREASE FRICTION COEFFICIENT." + "\n" + "WHAT DOES IT MEAN?" + "\n" + "REDUCE CAR DRIFT IN TURNS" + "\n" + "LESS SLIPPING AT SPEED CHANGE" + "\n" + " " + "\n" + " " + "\n" + " " + "\n" + " ";
-			if(BasicModule.okPokupkaPodves == pokupki)
+			if(BasicModule.okPokupkaPodves)
 				guiTextComp.text = "IMPROVE SUSPENSION CHARACTERISTICS." + "\n" + "WHAT DOES IT MEAN?" + "\n" + "BETTER STABILITY IN TURNS" + "\n" + "BETTER CAR CONTROL" + "\n" + " " + "\n" + " " + "\n" + " " + "\n" + " ";
-			if(BasicModule.okPokupkaTormoz == pokupki)
+			if(BasicModule.okPokupkaTormoz)
 				guiTextComp.text = "IMPROVE THE BRAKING SYSTEM." + "\n" + "WHAT DOES IT MEAN?" + "\n" + "IMPROVEMENT IN BRAKING DYNAMICS" + "\n" + "DECREASE OF BREAKING DISTANCE" + "\n" + " " + "\n" + " " + "\n" + " " + "\n" + " ";
 		}
 	}
@@ -101,12 +99,11 @@ public class TextOpisTuningOk : MonoBehaviour {
 	public void OnMouseUp ()
 	{
 
-		bool pokupki = true;
 
 		// Clicks are ignored until Update has shown the text, so a click can't act on a prompt
 		// that isn't visible yet.
-		if(sost_Object_Tek == pokupki)
-		if(BasicModule.moneyOk == pokupki)
+		if(sost_Object_Tek)
+		if(BasicModule.moneyOk)
 		{
 				// Input.mousePosition has y measured from the bottom, so this band is the lower
 				// middle of the screen. On a 480-high screen it is y 168..230.4.
@@ -118,7 +115,7 @@ public class TextOpisTuningOk : MonoBehaviour {
 						// level n+1 is deducted and both the bought and selected level become n+1.
 						// At level 8, or any value outside 1..7, no branch runs, so nothing is
 						// charged but the sound still plays and the flags are cleared.
-						if(BasicModule.okPokupkaMotor == pokupki)
+						if(BasicModule.okPokupkaMotor)
 						{
 							if(BasicModule.kuplenMotor == 1)
 							{
@@ -170,7 +167,7 @@ public class TextOpisTuningOk : MonoBehaviour {
 						}
 						// These are separate ifs rather than else-ifs, so if more than one flag
 						// were set, each part would be upgraded and charged in the same click.
-						if(BasicModule.okPokupkaShina == pokupki)
+						if(BasicModule.okPokupkaShina)
 						{
 							if(BasicModule.kuplenShina == 1)
 							{
@@ -218,7 +215,7 @@ public class TextOpisTuningOk : MonoBehaviour {
 							if(BasicModule.soundOn == 1)
 								GetComponent<AudioSource>().PlayOneShot(kassaSound, 1);
 						}
-						if(BasicModule.okPokupkaPodves == pokupki)
+						if(BasicModule.okPokupkaPodves)
 						{
 							if(BasicModule.kuplenPodves == 1)
 							{
@@ -266,7 +263,7 @@ public class TextOpisTuningOk : MonoBehaviour {
 							if(BasicModule.soundOn == 1)
 								GetComponent<AudioSource>().PlayOneShot(kassaSound, 1);
 						}
-						if(BasicModule.okPokupkaTormoz == pokupki)
+						if(BasicModule.okPokupkaTormoz)
 						{
 							if(BasicModule.kuplenTormoz == 1)
 							{

@@ -41,9 +41,7 @@ public class TextPodTuning : MonoBehaviour {
 
 	public void Update ()
 	{
-		bool pokupki = true;
-
-		if(BasicModule.okPokupkaMotor == pokupki || BasicModule.okPokupkaShina == pokupki || BasicModule.okPokupkaPodves == pokupki || BasicModule.okPokupkaTormoz == pokupki)
+		if(BasicModule.okPokupkaMotor || BasicModule.okPokupkaShina || BasicModule.okPokupkaPodves || BasicModule.okPokupkaTormoz)
 		{
 			sost_Object_New = true;
 		}
@@ -58,7 +56,7 @@ public class TextPodTuning : MonoBehaviour {
 
 		// The text and color are set on every frame, so a change in moneyOk or language shows up
 		// straight away while the prompt is open.
-		if(BasicModule.moneyOk == pokupki)
+		if(BasicModule.moneyOk)
 		{
 			guiTextComp.color = new Color(0, 1, 0);
 			if(BasicModule.Lanquage == "Russian" || BasicModule.Lanquage == "Ukrainian" || BasicModule.Lanquage == "Belarusian")

@@ -40,8 +40,6 @@ public class TextPodves : MonoBehaviour {
 
 	public void Update ()
 	{
-		var pokupki = true;
-
 		if(BasicModule.vidMeny == 2)
 			if(BasicModule.kuplenPodves <= 8)
 				sost_Object_New = true;
@@ -56,7 +54,7 @@ public class TextPodves : MonoBehaviour {
 			sost_Object_Tek = sost_Object_New;
 		}
 
-		if(sost_Object_Tek == pokupki)
+		if(sost_Object_Tek)
 		{
 			if (BasicModule.kuplenPodves == 1) 
 				guiTextComp.text = Mathf.Abs(BasicModule.cenaPodves2).ToString ();

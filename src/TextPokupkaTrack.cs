@@ -34,8 +34,6 @@ public class TextPokupkaTrack : MonoBehaviour {
 	}
 	
 	void Update () {
-		bool moneyO = true;
-		
 		if (BasicModule.vidMeny == 1)
 		{
 			// These checks are independent ifs, not else-ifs; a vibranTrack value outside 1..20
@@ -84,7 +82,7 @@ public class TextPokupkaTrack : MonoBehaviour {
 		// moneyOk is never reset here, so when the label is hidden or the track is already bought
 		// it keeps whatever value was last written, possibly by other code, and the text follows
 		// that stale value.
-		if (BasicModule.moneyOk == moneyO)
+		if (BasicModule.moneyOk)
 		{
 			guiTextComp.color = new Color(1, 1, 1);
 			// The language check is an exact, case-sensitive string match; any other value,

@@ -215,8 +215,6 @@ public class TextResultTrack : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		// Constant true. It only serves as the comparison value for the visibility test below.
-		bool flag = true;
 		// Time parts are refreshed only while the track menu is open. Outside it, the fields keep
 		// their last values.
 		if (BasicModule.vidMeny == 1)
@@ -410,7 +408,7 @@ public class TextResultTrack : MonoBehaviour
 		}
 		// Text is written only while the label is shown. Once hidden, the previous text stays in
 		// the component until it is shown again.
-		if (sost_Object_Tek == flag)
+		if (sost_Object_Tek)
 		{
 			// Day texts. Each vibranTrack value from 1 to 20 has its own block. A value outside 1
 			// to 20 matches none of them, and the text stays as it was.
