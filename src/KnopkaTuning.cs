@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// Button that switches from the track menu (vidMeny 1) to the tuning menu (vidMeny 2); ignored

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// Quit confirmation text shown while BasicModule.flagExitGame is set.
@@ -53,8 +52,8 @@ public class MenyExitGame : MonoBehaviour
 			sost_Object_Tek = sost_Object_New;
 		}
 		// The text is rebuilt every frame so a language change shows at once.
-		if ((BasicModule.Lanquage == "Russian") || (BasicModule.Lanquage == "Ukrainian") || (BasicModule.Lanquage == "Belarusian")) GetComponent<GUIText>().text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("ВЫЙТИ ИЗ ИГРЫ?", "\n"), "\n"), "ДА   НЕТ");
-		else GetComponent<GUIText>().text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("EXIT GAME?", "\n"), "\n"), "YES   NO");
+		if ((BasicModule.Lanquage == "Russian") || (BasicModule.Lanquage == "Ukrainian") || (BasicModule.Lanquage == "Belarusian")) GetComponent<GUIText>().text = "ВЫЙТИ ИЗ ИГРЫ?" + "\n" + "\n" + "ДА   НЕТ";
+		else GetComponent<GUIText>().text = "EXIT GAME?" + "\n" + "\n" + "YES   NO";
 	}
 
 	public virtual void OnMouseUp ()

@@ -53,11 +53,11 @@ public class TextAvaria : UnityEngine.MonoBehaviour
 		if ( BasicModuleTrack.Lanquage == "Russian" || BasicModuleTrack.Lanquage == "Ukrainian" || BasicModuleTrack.Lanquage == "Belarusian" )
 		{
 			// Abs shows a negative coin total as positive.
-			guiTextComp.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("ВОДОЛАЗЫ ПОДНИМУТ ВАШУ МАШИНУ", "\n"), "И ВЫ СМОЖЕТЕ ПОВТОРИТЬ ЗАЕЗД."), "\n"), "\n"), "ВАМ УДАЛОСЬ СОБРАТЬ "), "\n"), UnityEngine.Mathf.Abs(BasicModuleTrack.bonusCoins).ToString()), " БОНУСНЫХ МОНЕТ"), "\n"), "\n"), "КЛИКНИТЕ ЗДЕСЬ ЧТОБЫ ПРОДОЛЖИТЬ");
+			guiTextComp.text = "ВОДОЛАЗЫ ПОДНИМУТ ВАШУ МАШИНУ" + "\n" + "И ВЫ СМОЖЕТЕ ПОВТОРИТЬ ЗАЕЗД." + "\n" + "\n" + "ВАМ УДАЛОСЬ СОБРАТЬ " + "\n" + UnityEngine.Mathf.Abs(BasicModuleTrack.bonusCoins).ToString() + " БОНУСНЫХ МОНЕТ" + "\n" + "\n" + "КЛИКНИТЕ ЗДЕСЬ ЧТОБЫ ПРОДОЛЖИТЬ";
 		}
 		else
 		{
-			guiTextComp.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("DIVERS WILL LIFT YOUR CAR", "\n"), "AND YOU CAN REPEAT THE RIDE."), "\n"), "\n"), "YOU MANAGED TO COLLECT "), "\n"), UnityEngine.Mathf.Abs(BasicModuleTrack.bonusCoins).ToString()), " BONUS COINS"), "\n"), "\n"), "CLICK HERE TO CONTINUE");
+			guiTextComp.text = "DIVERS WILL LIFT YOUR CAR" + "\n" + "AND YOU CAN REPEAT THE RIDE." + "\n" + "\n" + "YOU MANAGED TO COLLECT " + "\n" + UnityEngine.Mathf.Abs(BasicModuleTrack.bonusCoins).ToString() + " BONUS COINS" + "\n" + "\n" + "CLICK HERE TO CONTINUE";
 		}
 	}
 }

@@ -50,11 +50,11 @@ public class TextExit : UnityEngine.MonoBehaviour
 		if ( BasicModuleTrack.Lanquage == "Russian" || BasicModuleTrack.Lanquage == "Ukrainian" || BasicModuleTrack.Lanquage == "Belarusian" )
 		{
 			// The YES/NO line must stay lined up with the click zones in OnMouseUp.
-			guiTextComp.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("ВАМ УДАЛОСЬ СОБРАТЬ ", "\n"), UnityEngine.Mathf.Abs(BasicModuleTrack.bonusCoins).ToString()), " БОНУСНЫХ МОНЕТ"), "\n"), "\n"), "ВЫ ХОТИТЕ ПРЕКРАТИТЬ ЗАЕЗД?"), "\n"), "\n"), "ДА        НЕТ"), "\n"), "     ");
+			guiTextComp.text = "ВАМ УДАЛОСЬ СОБРАТЬ " + "\n" + UnityEngine.Mathf.Abs(BasicModuleTrack.bonusCoins).ToString() + " БОНУСНЫХ МОНЕТ" + "\n" + "\n" + "ВЫ ХОТИТЕ ПРЕКРАТИТЬ ЗАЕЗД?" + "\n" + "\n" + "ДА        НЕТ" + "\n" + "     ";
 		}
 		else
 		{
-			guiTextComp.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("YOU MANAGED TO COLLECT ", "\n"), UnityEngine.Mathf.Abs(BasicModuleTrack.bonusCoins).ToString()), " BONUS COINS"), "\n"), "\n"), "DO YOU WANT TO STOP THE RACE?"), "\n"), "\n"), "YES        NO"), "\n"), "     ");
+			guiTextComp.text = "YOU MANAGED TO COLLECT " + "\n" + UnityEngine.Mathf.Abs(BasicModuleTrack.bonusCoins).ToString() + " BONUS COINS" + "\n" + "\n" + "DO YOU WANT TO STOP THE RACE?" + "\n" + "\n" + "YES        NO" + "\n" + "     ";
 		}
 	}
 	/// <summary>

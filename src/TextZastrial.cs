@@ -53,11 +53,11 @@ public class TextZastrial : MonoBehaviour
         // The text is rebuilt every frame, so a language change takes effect without a restart.
         if (BasicModuleTrack.Lanquage == "Russian" || BasicModuleTrack.Lanquage == "Ukrainian" || BasicModuleTrack.Lanquage == "Belarusian")
         {
-            guiTextComp.text = (((("Если машина застряла" + "\n") + "нажмите ESC для выхода в меню") + "\n") + "и начните гонку с начала");
+            guiTextComp.text = "Если машина застряла" + "\n" + "нажмите ESC для выхода в меню" + "\n" + "и начните гонку с начала";
         }
         else
         {
-            guiTextComp.text = (((("If the car is stuck" + "\n") + "press ESC to exit to menu") + "\n") + "and start the race from the beginning");
+            guiTextComp.text = "If the car is stuck" + "\n" + "press ESC to exit to menu" + "\n" + "and start the race from the beginning";
         }
     }
     
