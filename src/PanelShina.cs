@@ -96,7 +96,7 @@ public class PanelShina : MonoBehaviour{
 				if(BasicModule.soundOn==1)GetComponent<AudioSource>().PlayOneShot(clickSound, 1);
 			}
 			if(BasicModule.kuplenShina == 5){
-				if(BasicModule.credit >= BasicModule.cenaShina6){BasicModule.okPokupkaShina = true;BasicModule.moneyOk = true;;}
+				if(BasicModule.credit >= BasicModule.cenaShina6){BasicModule.okPokupkaShina = true;BasicModule.moneyOk = true;}
 				else{BasicModule.okPokupkaShina = true;BasicModule.moneyOk = false;}
 				if(BasicModule.soundOn==1)GetComponent<AudioSource>().PlayOneShot(clickSound, 1);
 			}

@@ -27,10 +27,8 @@ public class TextAvaria : UnityEngine.MonoBehaviour
 		gameObject.GetComponent<UnityEngine.GUIText>().fontSize = ((int)(20 * koefH));
 		float offsetY = -15 * koefH;
 		UnityEngine.Vector2 offset = gameObject.GetComponent<UnityEngine.GUIText>().pixelOffset;
-		float newY;
-		offset.y = newY = offsetY;
-		UnityEngine.Vector2 newOffset;
-		gameObject.GetComponent<UnityEngine.GUIText>().pixelOffset = newOffset = offset;
+		offset.y = offsetY;
+		gameObject.GetComponent<UnityEngine.GUIText>().pixelOffset = offset;
 		guiTextComp = gameObject.GetComponent<UnityEngine.GUIText>();
 	}
 

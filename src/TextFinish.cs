@@ -32,10 +32,8 @@ public class TextFinish : UnityEngine.MonoBehaviour
 		gameObject.GetComponent<UnityEngine.GUIText>().fontSize = ((int)(30 * koefH));
 		float offsetY = -15 * koefH;
 		UnityEngine.Vector2 offset = gameObject.GetComponent<UnityEngine.GUIText>().pixelOffset;
-		float newY;
-		offset.y = newY = offsetY;
-		UnityEngine.Vector2 newOffset;
-		gameObject.GetComponent<UnityEngine.GUIText>().pixelOffset = newOffset = offset;
+		offset.y = offsetY;
+		gameObject.GetComponent<UnityEngine.GUIText>().pixelOffset = offset;
 		guiTextComp = gameObject.GetComponent<UnityEngine.GUIText>();
 	}
 
@@ -60,9 +58,9 @@ public class TextFinish : UnityEngine.MonoBehaviour
 			// vremiaZaezda is in tenths of a second. Both operands are int, so the division
 			// already floors. For example, 1234 gives 123 s total, DSek 4, Min 2 and Sek 3, shown
 			// as "2 min. 3.4 sec.". Seconds are not zero-padded, so 3 s shows as "3" and not "03".
-			vremiaZaezdaAllSek = UnityEngine.Mathf.FloorToInt((float)(BasicModuleTrack.vremiaZaezda / 10));
+			vremiaZaezdaAllSek = UnityEngine.Mathf.FloorToInt(BasicModuleTrack.vremiaZaezda / 10);
 			vremiaZaezdaDSek = BasicModuleTrack.vremiaZaezda - vremiaZaezdaAllSek * 10;
-			vremiaZaezdaMin = UnityEngine.Mathf.FloorToInt((float)(vremiaZaezdaAllSek / 60));
+			vremiaZaezdaMin = UnityEngine.Mathf.FloorToInt(vremiaZaezdaAllSek / 60);
 			vremiaZaezdaSek = vremiaZaezdaAllSek - vremiaZaezdaMin * 60;
 			if ( BasicModuleTrack.Lanquage == "Russian" || BasicModuleTrack.Lanquage == "Ukrainian" || BasicModuleTrack.Lanquage == "Belarusian" )
 			{

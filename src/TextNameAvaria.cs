@@ -27,10 +27,8 @@ public class TextNameAvaria : UnityEngine.MonoBehaviour
 		// -15.
 		float offsetY = 109 * koefH;
 		UnityEngine.Vector2 offset = gameObject.GetComponent<UnityEngine.GUIText>().pixelOffset;
-		float newY;
-		offset.y = newY = offsetY;
-		UnityEngine.Vector2 newOffset;
-		gameObject.GetComponent<UnityEngine.GUIText>().pixelOffset = newOffset = offset;
+		offset.y = offsetY;
+		gameObject.GetComponent<UnityEngine.GUIText>().pixelOffset = offset;
 		// The language is read once at Start, so a change during the race does not update this
 		// heading.
 		if ( BasicModuleTrack.Lanquage == "Russian" || BasicModuleTrack.Lanquage == "Ukrainian" || BasicModuleTrack.Lanquage == "Belarusian" )

@@ -21,16 +21,14 @@ public class TextNameExit : MonoBehaviour
         screenH = Screen.height;
         // Layout is authored for 1280x720; koefH scales font and offset by screen height, e.g. at
         // 1080 rows koefH is 1.5, giving a 30 px font.
-        koefW = screenW / (float)1280;
-        koefH = screenH / (float)720;
+        koefW = screenW / 1280;
+        koefH = screenH / 720;
         gameObject.GetComponent<GUIText>().fontSize = (int)(20 * koefH);
-        float ofset = 109 * koefH;
+        float posY = 109 * koefH;
         // Only the vertical offset is rescaled; the horizontal offset set in the scene is kept.
-        Vector2 setOfset = gameObject.GetComponent<GUIText>().pixelOffset;
-        Vector2 newOfset = default(Vector2);
-        newOfset.x = setOfset.x;
-        newOfset.y = ofset;
-        gameObject.GetComponent<GUIText>().pixelOffset = newOfset;
+        Vector2 offset = gameObject.GetComponent<GUIText>().pixelOffset;
+        offset.y = posY;
+        gameObject.GetComponent<GUIText>().pixelOffset = offset;
         if (BasicModuleTrack.Lanquage == "Russian" || BasicModuleTrack.Lanquage == "Ukrainian" || BasicModuleTrack.Lanquage == "Belarusian")
         {
             gameObject.GetComponent<GUIText>().text = "ПРЕКРАТИТЬ ЗАЕЗД";

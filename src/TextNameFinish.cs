@@ -18,15 +18,13 @@ public class TextNameFinish : MonoBehaviour
     {
         screenW = Screen.width;
         screenH = Screen.height;
-        koefW = screenW / (float)1280;
-        koefH = screenH / (float)720;
+        koefW = screenW / 1280;
+        koefH = screenH / 720;
         gameObject.GetComponent<GUIText>().fontSize = (int)(30 * koefH);
-        float ofset = 177 * koefH;
-        Vector2 setOfset = gameObject.GetComponent<GUIText>().pixelOffset;
-        Vector2 newOfset = default(Vector2);
-        newOfset.x = setOfset.x;
-        newOfset.y = ofset;
-        gameObject.GetComponent<GUIText>().pixelOffset = newOfset;
+        float posY = 177 * koefH;
+        Vector2 offset = gameObject.GetComponent<GUIText>().pixelOffset;
+        offset.y = posY;
+        gameObject.GetComponent<GUIText>().pixelOffset = offset;
         if (BasicModuleTrack.Lanquage == "Russian" || BasicModuleTrack.Lanquage == "Ukrainian" || BasicModuleTrack.Lanquage == "Belarusian")
         {
             gameObject.GetComponent<GUIText>().text = "Ф И Н И Ш";

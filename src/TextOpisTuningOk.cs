@@ -33,17 +33,17 @@ public class TextOpisTuningOk : MonoBehaviour {
 	{
 		screenW = Screen.width;
 		screenH = Screen.height;
-		koefW = ((float)screenW / 800);
-		koefH = ((float)screenH / 480);
+		koefW = screenW / 800;
+		koefH = screenH / 480;
 	
 		GetComponent<GUIText>().fontSize = ((int)(20 * koefH));
-		var _position_y = (-25 * koefH);
-		var _local1 = GetComponent<GUIText>().pixelOffset;
+		float posY = -25 * koefH;
+		Vector2 offset = GetComponent<GUIText>().pixelOffset;
 		// pixelOffset is a struct copy, so the changed copy has to be assigned back to the
 		// component for the offset to take effect.
-		var _position_y_binding = _local1.y = _position_y;
+		offset.y = posY;
 
-		GetComponent<GUIText>().pixelOffset = _local1;
+		GetComponent<GUIText>().pixelOffset = offset;
 		guiTextComp = GetComponent<GUIText>();
 	}
 

@@ -25,17 +25,17 @@ public class TextPodTuning : MonoBehaviour {
 	{
 		screenW = Screen.width;
 		screenH = Screen.height;
-		koefW = ((float)screenW / 800);
-		koefH = ((float)screenH / 480);
+		koefW = screenW / 800;
+		koefH = screenH / 480;
 	
 		GetComponent<GUIText>().fontSize = ((int)(20 * koefH));
 		// This sits 80 reference pixels below the centre, under the description text at -25. For
 		// example, at 480 high that is -80 px.
-		var _position_y = (-80 * koefH);
-		var _local1 = GetComponent<GUIText>().pixelOffset;
-		var _position_y_binding = _local1.y = _position_y;
+		float posY = -80 * koefH;
+		Vector2 offset = GetComponent<GUIText>().pixelOffset;
+		offset.y = posY;
 
-		GetComponent<GUIText>().pixelOffset = _local1;
+		GetComponent<GUIText>().pixelOffset = offset;
 		guiTextComp = GetComponent<GUIText>();
 	}
 

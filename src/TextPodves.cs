@@ -26,15 +26,15 @@ public class TextPodves : MonoBehaviour {
 		screenH = Screen.height;
 		// This uses a 1280x720 reference, unlike the 800x480 used by the prompt texts. For
 		// example, on a 640x360 screen the font is 15 and the y offset is 53.
-		koefW = ((float)screenW / 1280);
-		koefH = ((float)screenH / 720);
+		koefW = screenW / 1280;
+		koefH = screenH / 720;
 
 		GetComponent<GUIText>().fontSize = ((int)(30 * koefH));
-		var _position_y = (106 * koefH);
-		var _local1 = GetComponent<GUIText>().pixelOffset;
-		var _position_y_binding = _local1.y = _position_y;
+		float posY = 106 * koefH;
+		Vector2 offset = GetComponent<GUIText>().pixelOffset;
+		offset.y = posY;
 		
-		GetComponent<GUIText>().pixelOffset = _local1;
+		GetComponent<GUIText>().pixelOffset = offset;
 		guiTextComp = GetComponent<GUIText>();
 	}
 

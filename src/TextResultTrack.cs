@@ -198,11 +198,11 @@ public class TextResultTrack : MonoBehaviour
 		// 37.
 		GetComponent<GUIText>().fontSize = (int)(25 * koefH);
 		// Vertical offset in pixels, scaled the same way. At 1080 lines, -181 * 1.5 = -271.5.
-		float num = -181 * koefH;
+		float posY = -181 * koefH;
 		// pixelOffset is a struct. It must be copied, edited and assigned back, or the change does
 		// not reach the component.
 		Vector2 pixelOffset = GetComponent<GUIText>().pixelOffset;
-		pixelOffset.y = num;
+		pixelOffset.y = posY;
 		GetComponent<GUIText>().pixelOffset = pixelOffset;
 		// Cached here because Update writes through this field every frame. Start must run before
 		// the first Update that reaches the text branches.

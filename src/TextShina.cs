@@ -21,12 +21,9 @@ public class TextShina : MonoBehaviour
 		koefW = screenW / 1280;  
 		koefH = screenH / 720;  
 		GetComponent<GUIText>().fontSize = (int)(30*koefH);
-		float a;
-		Vector2 b;
-		b = GetComponent<GUIText>().pixelOffset;
-		a = 106*koefH;
-		b.y = a;
-		GetComponent<GUIText>().pixelOffset = b;
+		Vector2 offset = GetComponent<GUIText>().pixelOffset;
+		offset.y = 106*koefH;
+		GetComponent<GUIText>().pixelOffset = offset;
 		guiTextComp = GetComponent<GUIText>();
 	}
 

@@ -21,9 +21,9 @@ public class TextZastrial : MonoBehaviour
     {
         screenW = Screen.width;
         screenH = Screen.height;
-        koefW = screenW / (float)1280;
+        koefW = screenW / 1280;
         // Font size scales with screen height against a 720-row layout.
-        koefH = screenH / (float)720;
+        koefH = screenH / 720;
         gameObject.GetComponent<GUIText>().fontSize = (int)(40 * koefH);
         guiTextComp = gameObject.GetComponent<GUIText>();
     }
