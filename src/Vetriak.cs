@@ -18,8 +18,7 @@ public class Vetriak : MonoBehaviour
     
     public virtual void Update()
     {
-        Transform rotor = transform;
-        rotor.rotation = rotor.rotation * Quaternion.Euler(0, 0 - (Speed * Time.deltaTime), 0);
+        transform.rotation = transform.rotation * Quaternion.Euler(0, 0 - (Speed * Time.deltaTime), 0);
     }
     
     public virtual void Main()
